@@ -1,0 +1,4 @@
+public class garage
+{
+	public static int carid;
+}
