@@ -42,8 +42,8 @@ public class loading : MonoBehaviour
 			
 		
 
-			PlayerPrefs.SetInt ("weatherstartTime", Mathf.RoundToInt(59));
-			PlayerPrefs.SetInt ("weathermoonPhaseChangeTime", Mathf.RoundToInt(0f));
+			PlayerPrefs.SetInt ("weatherstartTime", 59);
+			PlayerPrefs.SetInt ("weathermoonPhaseChangeTime", 0);
 			
 			PlayerPrefs.SetString("lastloadedlevel","game");
 			PlayerPrefs.SetInt("lastmissiontype",1);

@@ -18,14 +18,6 @@ namespace UnityEngine
 		}
 	}
 
-	public static class Mathf
-	{
-		public static int RoundToInt(float f)
-		{
-			return (int)Math.Round(f);
-		}
-	}
-
 	public static class Application
 	{
 		public static void LoadLevel(string name)
